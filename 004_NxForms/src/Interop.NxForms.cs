@@ -115,4 +115,41 @@ namespace NxForms
             this.m_dwCookie = 0;
         }
     }
+
+    /// <summary>
+    /// Source interfaces of screens that declare no events.
+    /// </summary>
+    public interface __rptOperations
+    {
+    }
+
+    public interface __SectorPrice
+    {
+    }
+
+    public interface __rptSectorManifests
+    {
+    }
+
+    public interface __ResByTime
+    {
+    }
+
+    public interface __AccomAvail
+    {
+    }
+
+    public interface __rptSalesSummary
+    {
+    }
+
+    /// <summary>
+    /// The IBISTimer's source interface: the server calls Timer on each tick.
+    /// </summary>
+    public interface __IBISTimer
+    {
+        void Timer();
+    }
+
+    public delegate void __IBISTimer_TimerEventHandler();
 }

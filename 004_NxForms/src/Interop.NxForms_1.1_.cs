@@ -62,6 +62,29 @@ namespace NxForms
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints;
 		}
 		
+		/// <summary>
+		/// Releases the connection point when Init found one, under this provider's lock; COM
+		/// errors are swallowed.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		
 		#region IDisposable Members
 		
 		/// <summary>
@@ -130,6 +153,29 @@ namespace NxForms
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints;
 		}
 		
+		/// <summary>
+		/// Releases the connection point when Init found one, under this provider's lock; COM
+		/// errors are swallowed.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		
 		#region IDisposable Members
 		
 		/// <summary>
@@ -193,6 +239,29 @@ namespace NxForms
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints;
 		}
 		
+		/// <summary>
+		/// Releases the connection point when Init found one, under this provider's lock; COM
+		/// errors are swallowed.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		
 		#region IDisposable Members
 		
 		public void Dispose()
@@ -246,6 +315,29 @@ namespace NxForms
 		public __ItemSearch_EventProvider(object objectWithConnectionPoints)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints;
+		}
+		
+		/// <summary>
+		/// Releases the connection point when Init found one, under this provider's lock; COM
+		/// errors are swallowed.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 		}
 		
 		#region IDisposable Members
@@ -303,6 +395,29 @@ namespace NxForms
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints;
 		}
 		
+		/// <summary>
+		/// Releases the connection point when Init found one, under this provider's lock; COM
+		/// errors are swallowed.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		
 		#region IDisposable Members
 		
 		public void Dispose()
@@ -356,6 +471,29 @@ namespace NxForms
 		public __FindTicket_EventProvider(object objectWithConnectionPoints)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints;
+		}
+		
+		/// <summary>
+		/// Releases the connection point when Init found one, under this provider's lock; COM
+		/// errors are swallowed.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 		}
 		
 		#region IDisposable Members
@@ -413,6 +551,29 @@ namespace NxForms
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints;
 		}
 		
+		/// <summary>
+		/// Releases the connection point when Init found one, under this provider's lock; COM
+		/// errors are swallowed.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		
 		#region IDisposable Members
 		
 		public void Dispose()
@@ -466,6 +627,29 @@ namespace NxForms
 		public __rptAudits_EventProvider(object objectWithConnectionPoints)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints;
+		}
+		
+		/// <summary>
+		/// Releases the connection point when Init found one, under this provider's lock; COM
+		/// errors are swallowed.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 		}
 		
 		#region IDisposable Members
@@ -523,6 +707,29 @@ namespace NxForms
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints;
 		}
 		
+		/// <summary>
+		/// Releases the connection point when Init found one, under this provider's lock; COM
+		/// errors are swallowed.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		
 		#region IDisposable Members
 		
 		public void Dispose()
@@ -578,6 +785,29 @@ namespace NxForms
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints;
 		}
 		
+		/// <summary>
+		/// Releases the connection point when Init found one, under this provider's lock; COM
+		/// errors are swallowed.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		
 		#region IDisposable Members
 		
 		public void Dispose()
@@ -631,6 +861,199 @@ namespace NxForms
 		public __Costs_EventProvider(object objectWithConnectionPoints)
 		{
 			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints;
+		}
+		
+		/// <summary>
+		/// Releases the connection point when Init found one, under this provider's lock; COM
+		/// errors are swallowed.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+		
+		#region IDisposable Members
+		
+		public void Dispose()
+		{
+			Finalize();
+			System.GC.SuppressFinalize(this);
+		}
+		#endregion
+	}
+	
+	/// <summary>
+	/// Event interfaces of the screens above; those screens declare no events.
+	/// </summary>
+	public interface __rptBookings_Event {
+	}
+	
+	public interface __PurchaseSummary_Event {
+	}
+	
+	public interface __Booking_Event {
+	}
+	
+	public interface __ItemSearch_Event {
+	}
+	
+	public interface __ServiceAvail_Event {
+	}
+	
+	public interface __FindTicket_Event {
+	}
+	
+	public interface __rptBookSettle_Event {
+	}
+	
+	public interface __rptAudits_Event {
+	}
+	
+	public interface __Invoicing_Event {
+	}
+	
+	public interface __AvailExplorer_Event {
+	}
+	
+	public interface __Costs_Event {
+	}
+	
+	/// <summary>
+	/// The IBISTimer's events as .NET events; the COM runtime creates the provider named here.
+	/// </summary>
+	[System.Runtime.InteropServices.ComEventInterface(typeof(__IBISTimer), typeof(__IBISTimer_EventProvider))]
+	public interface __IBISTimer_Event {
+		event __IBISTimer_TimerEventHandler Timer;
+	}
+	
+	/// <summary>
+	/// Event provider for the IBISTimer. Each handler added gets its own sink helper, advised on
+	/// the timer's connection point.
+	/// </summary>
+	internal sealed class __IBISTimer_EventProvider :   __IBISTimer_Event , System.IDisposable {
+		private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+		private System.Collections.ArrayList m_aEventSinkHelpers;
+		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+		
+		/// <summary>
+		/// Looks up the connection point for __IBISTimer; a failed lookup throws and leaves both
+		/// fields null.
+		/// </summary>
+		private void Init()
+		{
+			System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP = null;
+			System.Guid iid = typeof(__IBISTimer).GUID;
+			m_ConnectionPointContainer.FindConnectionPoint(ref iid,
+			                                               out pCP);
+			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_aEventSinkHelpers = new System.Collections.ArrayList();
+		}
+		
+		public __IBISTimer_EventProvider(object objectWithConnectionPoints)
+		{
+			m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)objectWithConnectionPoints;
+		}
+		
+		public event __IBISTimer_TimerEventHandler Timer
+		{
+			add
+			{
+				System.Threading.Monitor.Enter(this);
+				try
+				{
+					if (m_ConnectionPoint == null)
+					{
+						Init();
+					}
+					__IBISTimer_SinkHelper helper = new __IBISTimer_SinkHelper();
+					int cookie = 0;
+					m_ConnectionPoint.Advise(helper, out cookie);
+					helper.m_dwCookie = cookie;
+					helper.m_TimerDelegate = value;
+					m_aEventSinkHelpers.Add(helper);
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+			remove
+			{
+				System.Threading.Monitor.Enter(this);
+				try
+				{
+					if (m_aEventSinkHelpers == null)
+					{
+						return;
+					}
+					for (int i = 0; i < m_aEventSinkHelpers.Count; i++)
+					{
+						__IBISTimer_SinkHelper helper = (__IBISTimer_SinkHelper)m_aEventSinkHelpers[i];
+						if (helper.m_TimerDelegate != null && helper.m_TimerDelegate.Equals(value))
+						{
+							m_aEventSinkHelpers.RemoveAt(i);
+							m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+							if (m_aEventSinkHelpers.Count == 0)
+							{
+								// A connection point served by managed code is no COM object:
+								// only a COM one is released.
+								if (System.Runtime.InteropServices.Marshal.IsComObject(m_ConnectionPoint))
+								{
+									System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+								}
+								m_ConnectionPoint = null;
+								m_aEventSinkHelpers = null;
+							}
+							break;
+						}
+					}
+				}
+				finally
+				{
+					System.Threading.Monitor.Exit(this);
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Unadvises every sink helper still listed and releases the connection point, under this
+		/// provider's lock; COM errors are swallowed.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					foreach (__IBISTimer_SinkHelper helper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (System.Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 		}
 		
 		#region IDisposable Members
