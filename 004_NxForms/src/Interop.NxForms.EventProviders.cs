@@ -44,9 +44,7 @@ namespace NxForms
 			// are left unassigned.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid,
 			                                               out pCP);
-			// pCP is already typed as IConnectionPoint, so this cast only restates the type and
-			// cannot fail on a non-null value.
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			// The sink list is created only after the lookup succeeds, so a failed lookup leaves
 			// it null as well.
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -140,7 +138,7 @@ namespace NxForms
 			// null.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid,
 			                                               out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -227,7 +225,7 @@ namespace NxForms
 			// value.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid,
 			                                               out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -305,7 +303,7 @@ namespace NxForms
 			// Fails with an exception when the component does not advertise this event interface.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid,
 			                                               out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -383,7 +381,7 @@ namespace NxForms
 			// Fails with an exception when the component does not advertise this event interface.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid,
 			                                               out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -461,7 +459,7 @@ namespace NxForms
 			// Fails with an exception when the component does not advertise this event interface.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid,
 			                                               out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -539,7 +537,7 @@ namespace NxForms
 			// Fails with an exception when the component does not advertise this event interface.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid,
 			                                               out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -617,7 +615,7 @@ namespace NxForms
 			// Fails with an exception when the component does not advertise this event interface.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid,
 			                                               out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -695,7 +693,7 @@ namespace NxForms
 			// Fails with an exception when the component does not advertise this event interface.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid,
 			                                               out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -773,7 +771,7 @@ namespace NxForms
 			// Fails with an exception when the component does not advertise this event interface.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid,
 			                                               out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -851,7 +849,7 @@ namespace NxForms
 			// Fails with an exception when the component does not advertise this event interface.
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid,
 			                                               out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
@@ -959,7 +957,7 @@ namespace NxForms
 			System.Guid iid = typeof(__IBISTimer).GUID;
 			m_ConnectionPointContainer.FindConnectionPoint(ref iid,
 			                                               out pCP);
-			m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)pCP;
+			m_ConnectionPoint = pCP;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		
