@@ -9,28 +9,28 @@ public static class Program
 {
     public static void Main()
     {
-        // J1: the program plays the terminal through the multicaster of a real control.
+        // DPS EFTX: the program plays the terminal through the multicaster of a real control.
         using (var control = new AxDpsEftX())
         {
-            control.AuthorizeEvent += (sender, e) => Console.WriteLine("J1 AuthorizeEvent from the control: " + (sender == control));
-            control.StatusChangedEvent += (sender, e) => Console.WriteLine("J1 StatusChangedEvent from the control: " + (sender == control));
+            control.AuthorizeEvent += (sender, e) => Console.WriteLine("DPS EFTX AuthorizeEvent from the control: " + (sender == control));
+            control.StatusChangedEvent += (sender, e) => Console.WriteLine("DPS EFTX StatusChangedEvent from the control: " + (sender == control));
             var terminal = new AxDpsEftXEventMulticaster(control);
             terminal.StatusChangedEvent();
             terminal.AuthorizeEvent();
             terminal.OnlineEvent();
         }
 
-        // J2: a KeyDown payload reaches a typed handler.
-        _DENZEFTEvents_KeyDownEventEventHandler onKeyDown = (sender, e) => Console.WriteLine("J2 KeyDown keyCode=" + e.keyCode + " keyData=" + e.keyData);
+        // ENZ EFT: a KeyDown payload reaches a typed handler.
+        _DENZEFTEvents_KeyDownEventEventHandler onKeyDown = (sender, e) => Console.WriteLine("ENZ EFT KeyDown keyCode=" + e.keyCode + " keyData=" + e.keyData);
         onKeyDown(new object(), new _DENZEFTEvents_KeyDownEventEvent(13, 65549));
 
-        // J3: a Smartlink purchase request as key=value lines.
-        Console.WriteLine("J3 request:");
+        // Smartpay: a Smartlink purchase request as key=value lines.
+        Console.WriteLine("Smartpay request:");
         Console.WriteLine(SmartlinkFunctionKeys.Function + "=Purchase");
         Console.WriteLine(SmartlinkFunctionKeys.TotalAmount + "=1250");
         Console.WriteLine(SmartlinkFunctionKeys.POSReferenceID + "=POS-0001");
 
-        // J4: the program does the COM runtime's part and connects a handler to the IBISTimer.
+        // IBISTimer: the program does the COM runtime's part and connects a handler to the IBISTimer.
         var timer = new NxFormsServer.BISTimer();
         var mark = (ComEventInterfaceAttribute)Attribute.GetCustomAttribute(typeof(__IBISTimer_Event), typeof(ComEventInterfaceAttribute));
         var events = (__IBISTimer_Event)Activator.CreateInstance(mark.EventProvider, timer);
@@ -42,6 +42,6 @@ public static class Program
         timer.Tick();
         events.Timer -= onTick;
         timer.Tick();
-        Console.WriteLine("J4 ticks heard: " + ticks);
+        Console.WriteLine("IBISTimer ticks heard: " + ticks);
     }
 }
